@@ -62,45 +62,45 @@ namespace Animals
             {
                 // Paths are built from the folder of the executable, not the current directory.
                 // With StartupPath C:\Apps\Animals, this line reads
-                // C:\Apps\Animals\Resurse\albina.jpg. A Bitmap made from a file keeps that file
+                // C:\Apps\Animals/Resurse/albina.jpg. A Bitmap made from a file keeps that file
                 // open for as long as the Bitmap lives, so every .jpg stays locked while the form
                 // runs.
-                albina_image    = new Bitmap(Application.StartupPath + "\\Resurse\\albina.jpg");
-                broasca_image   = new Bitmap(Application.StartupPath + "\\Resurse\\broasca.jpg");
-                cal_image       = new Bitmap(Application.StartupPath + "\\Resurse\\cal.jpg");
-                cioara_image    = new Bitmap(Application.StartupPath + "\\Resurse\\cioara.jpg");
-                cocos_image     = new Bitmap(Application.StartupPath + "\\Resurse\\cocos.jpg");
-                cutu_image      = new Bitmap(Application.StartupPath + "\\Resurse\\cutu.jpg");
-                elefant_image   = new Bitmap(Application.StartupPath + "\\Resurse\\elefant.jpg");
-                gaina_image     = new Bitmap(Application.StartupPath + "\\Resurse\\gaina.jpg");
-                gasca_image     = new Bitmap(Application.StartupPath + "\\Resurse\\gasca.jpg");
-                leu_image       = new Bitmap(Application.StartupPath + "\\Resurse\\leu.jpg");
-                oaie_image      = new Bitmap(Application.StartupPath + "\\Resurse\\oaie.jpg");
-                pasare_image    = new Bitmap(Application.StartupPath + "\\Resurse\\pasare.jpg");
-                pisica_image    = new Bitmap(Application.StartupPath + "\\Resurse\\pisica.jpg");
-                porc_image      = new Bitmap(Application.StartupPath + "\\Resurse\\porc.jpg");
-                rata_image      = new Bitmap(Application.StartupPath + "\\Resurse\\rata.jpg");
-                sarpe_image     = new Bitmap(Application.StartupPath + "\\Resurse\\sarpe.jpg");
-                tantar_image    = new Bitmap(Application.StartupPath + "\\Resurse\\tantar.jpg");
-                tigru_image     = new Bitmap(Application.StartupPath + "\\Resurse\\tigru.jpg");
-                urs_image       = new Bitmap(Application.StartupPath + "\\Resurse\\urs.jpg");
-                vaca_image      = new Bitmap(Application.StartupPath + "\\Resurse\\vaca.jpg");
-                pui_image       = new Bitmap(Application.StartupPath + "\\Resurse\\pui.jpg");
-                maimuta_image   = new Bitmap(Application.StartupPath + "\\Resurse\\maimuta.jpg");
-                soricel_image   = new Bitmap(Application.StartupPath + "\\Resurse\\soricel.jpg");
-                zebra_image     = new Bitmap(Application.StartupPath + "\\Resurse\\zebra.jpg");
-                balena_image    = new Bitmap(Application.StartupPath + "\\Resurse\\balena.jpg");
-                delfin_image    = new Bitmap(Application.StartupPath + "\\Resurse\\delfin.jpg");
-                pantera_image   = new Bitmap(Application.StartupPath + "\\Resurse\\pantera.jpg");
-                musca_image     = new Bitmap(Application.StartupPath + "\\Resurse\\musca.jpg");
-                curcan_image    = new Bitmap(Application.StartupPath + "\\Resurse\\curcan.jpg");
-                bufnita_image   = new Bitmap(Application.StartupPath + "\\Resurse\\bufnita.jpg");
-                magar_image     = new Bitmap(Application.StartupPath + "\\Resurse\\magar.jpg");
-                lupul_image     = new Bitmap(Application.StartupPath + "\\Resurse\\lupul.jpg");
-                capra_image     = new Bitmap(Application.StartupPath + "\\Resurse\\capra.jpg");
-                porumbel_image  = new Bitmap(Application.StartupPath + "\\Resurse\\porumbel.jpg");
-                vultur_image    = new Bitmap(Application.StartupPath + "\\Resurse\\vultur.jpg");
-                rinocer_image   = new Bitmap(Application.StartupPath + "\\Resurse\\rinocer.jpg");
+                albina_image    = new Bitmap(Application.StartupPath + "/Resurse/albina.jpg");
+                broasca_image   = new Bitmap(Application.StartupPath + "/Resurse/broasca.jpg");
+                cal_image       = new Bitmap(Application.StartupPath + "/Resurse/cal.jpg");
+                cioara_image    = new Bitmap(Application.StartupPath + "/Resurse/cioara.jpg");
+                cocos_image     = new Bitmap(Application.StartupPath + "/Resurse/cocos.jpg");
+                cutu_image      = new Bitmap(Application.StartupPath + "/Resurse/cutu.jpg");
+                elefant_image   = new Bitmap(Application.StartupPath + "/Resurse/elefant.jpg");
+                gaina_image     = new Bitmap(Application.StartupPath + "/Resurse/gaina.jpg");
+                gasca_image     = new Bitmap(Application.StartupPath + "/Resurse/gasca.jpg");
+                leu_image       = new Bitmap(Application.StartupPath + "/Resurse/leu.jpg");
+                oaie_image      = new Bitmap(Application.StartupPath + "/Resurse/oaie.jpg");
+                pasare_image    = new Bitmap(Application.StartupPath + "/Resurse/pasare.jpg");
+                pisica_image    = new Bitmap(Application.StartupPath + "/Resurse/pisica.jpg");
+                porc_image      = new Bitmap(Application.StartupPath + "/Resurse/porc.jpg");
+                rata_image      = new Bitmap(Application.StartupPath + "/Resurse/rata.jpg");
+                sarpe_image     = new Bitmap(Application.StartupPath + "/Resurse/sarpe.jpg");
+                tantar_image    = new Bitmap(Application.StartupPath + "/Resurse/tantar.jpg");
+                tigru_image     = new Bitmap(Application.StartupPath + "/Resurse/tigru.jpg");
+                urs_image       = new Bitmap(Application.StartupPath + "/Resurse/urs.jpg");
+                vaca_image      = new Bitmap(Application.StartupPath + "/Resurse/vaca.jpg");
+                pui_image       = new Bitmap(Application.StartupPath + "/Resurse/pui.jpg");
+                maimuta_image   = new Bitmap(Application.StartupPath + "/Resurse/maimuta.jpg");
+                soricel_image   = new Bitmap(Application.StartupPath + "/Resurse/soricel.jpg");
+                zebra_image     = new Bitmap(Application.StartupPath + "/Resurse/zebra.jpg");
+                balena_image    = new Bitmap(Application.StartupPath + "/Resurse/balena.jpg");
+                delfin_image    = new Bitmap(Application.StartupPath + "/Resurse/delfin.jpg");
+                pantera_image   = new Bitmap(Application.StartupPath + "/Resurse/pantera.jpg");
+                musca_image     = new Bitmap(Application.StartupPath + "/Resurse/musca.jpg");
+                curcan_image    = new Bitmap(Application.StartupPath + "/Resurse/curcan.jpg");
+                bufnita_image   = new Bitmap(Application.StartupPath + "/Resurse/bufnita.jpg");
+                magar_image     = new Bitmap(Application.StartupPath + "/Resurse/magar.jpg");
+                lupul_image     = new Bitmap(Application.StartupPath + "/Resurse/lupul.jpg");
+                capra_image     = new Bitmap(Application.StartupPath + "/Resurse/capra.jpg");
+                porumbel_image  = new Bitmap(Application.StartupPath + "/Resurse/porumbel.jpg");
+                vultur_image    = new Bitmap(Application.StartupPath + "/Resurse/vultur.jpg");
+                rinocer_image   = new Bitmap(Application.StartupPath + "/Resurse/rinocer.jpg");
             }
             catch
             {

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Animals;
+using Xunit;
+
+namespace Animals.Tests
+{
+    // Mono's Windows Forms keeps to the thread that made a control: every form test stays in
+    // this one class, and the runner is started with -parallel none.
+    public class Form1Tests
+    {
+        private static FieldInfo[] PictureFields()
+        {
+            return typeof(Form1).GetFields(BindingFlags.Public | BindingFlags.Instance)
+                .Where(f => f.FieldType == typeof(Bitmap))
+                .ToArray();
+        }
+
+        // Runs the action with a timer that reads and closes every message box it opens, so that
+        // a message fails the test instead of waiting for a user. Returns the messages' texts.
+        private static List<string> WithMessagesClosed(Action action)
+        {
+            var messages = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1)).ToList())
+                    {
+                        // Mono's message box keeps its text in this field.
+                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        messages.Add((string)text.GetValue(box));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return messages;
+        }
+
+        [Fact]
+        public void StartLoadsAllPicturesAndStaysOpen()
+        {
+            Form1 form = null;
+            List<string> messages = WithMessagesClosed(() => form = new Form1());
+            using (form)
+            {
+                Assert.Empty(messages);
+                Assert.False(form.IsDisposed);
+                FieldInfo[] pictures = PictureFields();
+                Assert.Equal(36, pictures.Length);
+                Assert.All(pictures, f => Assert.NotNull(f.GetValue(form)));
+            }
+        }
+    }
+}
