@@ -13,7 +13,10 @@ namespace Animals
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
+            // Form1 closes itself when a picture can't be loaded; such a form is not run.
+            Form1 form = new Form1();
+            if (!form.IsDisposed)
+                Application.Run(form);
         }
     }
 }

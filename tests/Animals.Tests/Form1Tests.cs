@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,6 +14,8 @@ namespace Animals.Tests
     // this one class, and the runner is started with -parallel none.
     public class Form1Tests
     {
+        private const string Message = "Nu am toate imaginile in directorul resurse!";
+
         private static FieldInfo[] PictureFields()
         {
             return typeof(Form1).GetFields(BindingFlags.Public | BindingFlags.Instance)
@@ -55,6 +58,30 @@ namespace Animals.Tests
                 FieldInfo[] pictures = PictureFields();
                 Assert.Equal(36, pictures.Length);
                 Assert.All(pictures, f => Assert.NotNull(f.GetValue(form)));
+            }
+        }
+
+        [Fact]
+        public void MissingPictureShowsMessageAndEndsTheStart()
+        {
+            string leu = Application.StartupPath + "/Resurse/leu.jpg";
+            File.Move(leu, leu + ".away");
+            try
+            {
+                Form1 form = null;
+                Assert.Equal(new[] { Message }, WithMessagesClosed(() => form = new Form1()));
+                Assert.True(form.IsDisposed);
+                // The pictures loaded before leu keep their Bitmap; leu and the later ones stay null.
+                FieldInfo[] pictures = PictureFields();
+                int failed = Array.FindIndex(pictures, f => f.Name == "leu_image");
+                Assert.All(pictures.Take(failed), f => Assert.NotNull(f.GetValue(form)));
+                Assert.All(pictures.Skip(failed), f => Assert.Null(f.GetValue(form)));
+                // The start shows the same message, then ends without running the closed form.
+                Assert.Equal(new[] { Message }, WithMessagesClosed(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null)));
+            }
+            finally
+            {
+                File.Move(leu + ".away", leu);
             }
         }
     }
