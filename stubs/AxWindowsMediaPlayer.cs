@@ -8,7 +8,7 @@ namespace AxWMPLib
 {
     public class AxWindowsMediaPlayer : Control, ISupportInitialize
     {
-        private readonly SoundPlayer player = new SoundPlayer();
+        private SoundPlayer player;
         private string url;
 
         public AxWindowsMediaPlayer()
@@ -39,15 +39,17 @@ namespace AxWMPLib
         {
         }
 
-        // A file that is missing or can't be read plays nothing. Load() runs here so that such a
-        // file throws on this thread, and setting SoundLocation each time makes it load again.
+        // Each play stops the sound before it and loads the file anew in a player of its own, as a
+        // SoundPlayer plays a loaded file only once. A file that is missing or can't be read plays
+        // nothing: Load() runs here so that such a file throws on this thread.
         private void Play()
         {
             if (string.IsNullOrEmpty(url))
                 return;
+            player?.Stop();
             try
             {
-                player.SoundLocation = url;
+                player = new SoundPlayer(url);
                 player.Load();
                 player.Play();
             }

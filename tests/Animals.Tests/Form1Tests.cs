@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Animals;
+using AxWMPLib;
 using Xunit;
 
 namespace Animals.Tests
@@ -21,6 +22,11 @@ namespace Animals.Tests
             return typeof(Form1).GetFields(BindingFlags.Public | BindingFlags.Instance)
                 .Where(f => f.FieldType == typeof(Bitmap))
                 .ToArray();
+        }
+
+        private static T Find<T>(Form1 form, string name) where T : Control
+        {
+            return (T)form.Controls[name];
         }
 
         // Runs the action with a timer that reads and closes every message box it opens, so that
@@ -44,6 +50,14 @@ namespace Animals.Tests
                 action();
             }
             return messages;
+        }
+
+        private static Form1 ShownForm()
+        {
+            Form1 form = null;
+            Assert.Empty(WithMessagesClosed(() => form = new Form1()));
+            form.Show();
+            return form;
         }
 
         [Fact]
@@ -82,6 +96,52 @@ namespace Animals.Tests
             finally
             {
                 File.Move(leu + ".away", leu);
+            }
+        }
+
+        [Fact]
+        public void EachAnimalButtonShowsItsPictureAndPlaysItsSound()
+        {
+            using (Form1 form = ShownForm())
+            {
+                var pictureBox = Find<PictureBox>(form, "pictureBox1");
+                var player = Find<AxWindowsMediaPlayer>(form, "mediaplayer");
+                var repeat = Find<Button>(form, "buton_repeat");
+                // Repeta before any animal plays nothing and throws nothing.
+                repeat.PerformClick();
+                foreach (FieldInfo field in PictureFields())
+                {
+                    string name = field.Name.Substring(0, field.Name.Length - "_image".Length);
+                    Find<Button>(form, "buton_" + name).PerformClick();
+                    Assert.Same(field.GetValue(form), pictureBox.Image);
+                    Assert.Equal(Application.StartupPath + "\\Resurse\\" + name + ".wav", player.URL);
+                }
+                // Repeta leaves the last animal's picture and sound as they are.
+                Image last = pictureBox.Image;
+                string sound = player.URL;
+                repeat.PerformClick();
+                Assert.Same(last, pictureBox.Image);
+                Assert.Equal(sound, player.URL);
+            }
+        }
+
+        [Fact]
+        public void MissingSoundStillShowsThePicture()
+        {
+            string cal = Application.StartupPath + "/Resurse/cal.wav";
+            File.Move(cal, cal + ".away");
+            try
+            {
+                using (Form1 form = ShownForm())
+                {
+                    Find<Button>(form, "buton_cal").PerformClick();
+                    Find<Button>(form, "buton_repeat").PerformClick();
+                    Assert.Same(form.cal_image, Find<PictureBox>(form, "pictureBox1").Image);
+                }
+            }
+            finally
+            {
+                File.Move(cal + ".away", cal);
             }
         }
     }
