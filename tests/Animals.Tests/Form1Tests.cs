@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Animals;
 using AxWMPLib;
 using Xunit;
 
@@ -63,11 +62,8 @@ namespace Animals.Tests
         [Fact]
         public void StartLoadsAllPicturesAndStaysOpen()
         {
-            Form1 form = null;
-            List<string> messages = WithMessagesClosed(() => form = new Form1());
-            using (form)
+            using (Form1 form = ShownForm())
             {
-                Assert.Empty(messages);
                 Assert.False(form.IsDisposed);
                 FieldInfo[] pictures = PictureFields();
                 Assert.Equal(36, pictures.Length);
