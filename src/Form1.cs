@@ -132,7 +132,7 @@ namespace Animals
             // The same Bitmap instance is handed to the PictureBox on every click. It is neither
             // copied nor disposed here, so switching back and forth between animals never rereads
             // the .jpg from disk.
-            pictureBox1.Image = (Image)albina_image;
+            pictureBox1.Image = albina_image;
             // No play() call follows, because the sound starts when the player's URL changes. The
             // path is rebuilt on each click, and whether the file exists is left to the player,
             // not checked here.
@@ -141,211 +141,211 @@ namespace Animals
 
         private void buton_broasca_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)broasca_image;
+            pictureBox1.Image = broasca_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\broasca.wav";
         }
 
         private void buton_cal_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)cal_image;
+            pictureBox1.Image = cal_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\cal.wav";
         }
 
         private void buton_cioara_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)cioara_image;
+            pictureBox1.Image = cioara_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\cioara.wav";
         }
 
         private void buton_cocos_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)cocos_image;
+            pictureBox1.Image = cocos_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\cocos.wav";
         }
 
         private void buton_cutu_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)cutu_image;
+            pictureBox1.Image = cutu_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\cutu.wav";
         }
 
         private void buton_elefant_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)elefant_image;
+            pictureBox1.Image = elefant_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\elefant.wav";
         }
 
         private void buton_gaina_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)gaina_image;
+            pictureBox1.Image = gaina_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\gaina.wav";
         }
 
         private void buton_gasca_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)gasca_image;
+            pictureBox1.Image = gasca_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\gasca.wav";
         }
 
         private void buton_leu_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)leu_image;
+            pictureBox1.Image = leu_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\leu.wav";
         }
 
         private void buton_oaie_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)oaie_image;
+            pictureBox1.Image = oaie_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\oaie.wav";
         }
 
         private void buton_pasare_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)pasare_image;
+            pictureBox1.Image = pasare_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\pasare.wav";
         }
 
         private void buton_pisica_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)pisica_image;
+            pictureBox1.Image = pisica_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\pisica.wav";
         }
 
         private void buton_porc_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)porc_image;
+            pictureBox1.Image = porc_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\porc.wav";
         }
 
         private void buton_rata_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)rata_image;
+            pictureBox1.Image = rata_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\rata.wav";
         }
 
         private void buton_sarpe_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)sarpe_image;
+            pictureBox1.Image = sarpe_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\sarpe.wav";
         }
 
         private void buton_tantar_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)tantar_image;
+            pictureBox1.Image = tantar_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\tantar.wav";
         }
 
         private void buton_tigru_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)tigru_image;
+            pictureBox1.Image = tigru_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\tigru.wav";
         }
 
         private void buton_urs_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)urs_image;
+            pictureBox1.Image = urs_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\urs.wav";
         }
 
         private void buton_vaca_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)vaca_image;
+            pictureBox1.Image = vaca_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\vaca.wav";
         }
 
         private void buton_pui_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)pui_image;
+            pictureBox1.Image = pui_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\pui.wav";
         }
 
         private void buton_maimuta_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)maimuta_image;
+            pictureBox1.Image = maimuta_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\maimuta.wav";
         }
 
         private void buton_soricel_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)soricel_image;
+            pictureBox1.Image = soricel_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\soricel.wav";
         }
 
         private void buton_zebra_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)zebra_image;
+            pictureBox1.Image = zebra_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\zebra.wav";
         }
 
         private void buton_balena_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)balena_image;
+            pictureBox1.Image = balena_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\balena.wav";
         }
 
         private void buton_pantera_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)pantera_image;
+            pictureBox1.Image = pantera_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\pantera.wav";
         }
 
         private void buton_delfin_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)delfin_image;
+            pictureBox1.Image = delfin_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\delfin.wav";
         }
 
         private void buton_musca_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)musca_image;
+            pictureBox1.Image = musca_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\musca.wav";
         }
 
         private void buton_curcan_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)curcan_image;
+            pictureBox1.Image = curcan_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\curcan.wav";
         }
 
         private void buton_rinocer_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)rinocer_image;
+            pictureBox1.Image = rinocer_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\rinocer.wav";
         }
 
         private void buton_bufnita_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)bufnita_image;
+            pictureBox1.Image = bufnita_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\bufnita.wav";
         }
 
         private void buton_magar_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)magar_image;
+            pictureBox1.Image = magar_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\magar.wav";
         }
 
         private void buton_lupul_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)lupul_image;
+            pictureBox1.Image = lupul_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\lupul.wav";
         }
 
         private void buton_capra_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)capra_image;
+            pictureBox1.Image = capra_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\capra.wav";
         }
 
         private void buton_porumbel_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)porumbel_image;
+            pictureBox1.Image = porumbel_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\porumbel.wav";
         }
 
         private void buton_vultur_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = (Image)vultur_image;
+            pictureBox1.Image = vultur_image;
             mediaplayer.URL = Application.StartupPath + "\\Resurse\\vultur.wav";
         }
     }
